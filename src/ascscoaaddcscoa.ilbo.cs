@@ -396,10 +396,9 @@ namespace ascscoaaddcscoa_
 						break;
 				} // select
                 
-                // This returns the boxed value true for every context name. The _Start, _End and
-                // _ErrHdlr variants below return null instead, so callers see different values
-                // from the plain hook and its stages.
-                return true;
+                // Null means no context value is supplied for any name, as in the _Start, _End
+                // and _ErrHdlr variants below.
+                return null;
                
 				
 			}

@@ -284,9 +284,9 @@ namespace ascscoaaddcscoa_
         {
             try
             {
-                // This returns the boxed value true for every context name, not a stored context
-                // value. GetContextValue_Start, _End and _ErrHdlr return null instead.
-                return true;
+                // This returns null for every context name, as GetContextValue_Start, _End and
+                // _ErrHdlr do.
+                return default(Object);
             }
             catch (Exception e)
             {
@@ -994,8 +994,7 @@ namespace ascscoaaddcscoa_
         {
             try
             {
-                // This returns null for every name, which differs from GetContextValue above,
-                // where the value is true.
+                // This returns null for every name, as GetContextValue above does.
                 return default(Object);
             }
             catch (Exception e)

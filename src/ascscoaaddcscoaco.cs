@@ -310,13 +310,11 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 
 	public  object GetContextValue(string sContextName)
 	{
-		// Returns a boxed true for any context name, including unknown ones. The _Start, _End and
-		// _ErrHdlr forms of this hook return null instead.
+		// Returns null for any context name, including unknown ones, as the _Start, _End and
+		// _ErrHdlr forms of this hook do.
 		try
 		{
-			// This value is returned as object, so callers get a bool and not a string.
-			bool bReturn=true;
-			return bReturn;
+			return null;
 		}
 		catch (Exception exp)
 		{
@@ -1019,7 +1017,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 	}
 
 	/// <summary>
-	/// Returns null, unlike the IContext GetContextValue above, which returns true.
+	/// Returns null, as the IContext GetContextValue above does.
 	/// </summary>
 	public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
 	{

@@ -163,7 +163,7 @@ public class ScreenHookTests
 	}
 
 	[Theory, MemberData(nameof(Screens))]
-	public void ContextValueIsTrueWhileItsStagesGiveNone(string name)
+	public void ContextValueIsNotSuppliedByTheHookOrItsStages(string name)
 	{
 		object screen = Load(name);
 		IContext context = (IContext)screen;
@@ -171,7 +171,7 @@ public class ScreenHookTests
 		string contextName = "context";
 		object contextValue = value;
 
-		Assert.Equal(true, context.GetContextValue(contextName));
+		Assert.Null(context.GetContextValue(contextName));
 		Assert.Null(callOut.GetContextValue_Start(ref contextName, ref items));
 		Assert.Null(callOut.GetContextValue_End(ref contextName, ref items));
 		callOut.SetContextValue_Start(ref contextName, ref contextValue, ref items);
