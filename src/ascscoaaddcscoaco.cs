@@ -26,8 +26,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 		{
 			// Null means this hook supplies no control for any ID. The caller must handle a null
 			// result.
-			IControl Ctrl=null;
-			return Ctrl;
+			return null;
 		}
 		catch (Exception exp)
 		{
@@ -48,8 +47,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 		{
 			// An empty string is returned for every link, item and instance, not null, so callers
 			// can use the result without a null check.
-			string strReturn="";
-			return strReturn;
+			return "";
 		}
 		catch (Exception exp)
 		{
@@ -106,8 +104,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 		try
 		{
 			// No global variable is supplied for any name, so callers get null.
-			IGlobalVariable GV=null;
-			return GV;
+			return null;
 		}
 		catch (Exception exp)
 		{
@@ -154,8 +151,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 		{
 			// Reports a count of 1 even when GetDataItem below returns an empty string for that
 			// single instance.
-			long nInst=1;
-			return nInst;
+			return 1;
 		}
 		catch (Exception exp)
 		{
@@ -510,8 +506,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			IControl Ctrl=null;
-			return Ctrl;
+			return null;
 		}
 		catch (Exception exp)
 		{
@@ -524,8 +519,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			IControl Ctrl=null;
-			return Ctrl;
+			return null;
 		}
 		catch (Exception exp)
 		{
@@ -538,8 +532,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			IControl Ctrl=null;
-			return Ctrl;
+			return null;
 		}
 		catch (Exception exp)
 		{
@@ -552,8 +545,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			string strReturn="";
-			return strReturn;
+			return "";
 		}
 		catch (Exception exp)
 		{
@@ -566,8 +558,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			string strReturn="";
-			return strReturn;
+			return "";
 		}
 		catch (Exception exp)
 		{
@@ -580,8 +571,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			string strReturn="";
-			return strReturn;
+			return "";
 		}
 		catch (Exception exp)
 		{
@@ -597,8 +587,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			long nInst=1;
-			return nInst;
+			return 1;
 		}
 		catch (Exception exp)
 		{
@@ -611,8 +600,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			long nInst=1;
-			return nInst;
+			return 1;
 		}
 		catch (Exception exp)
 		{
@@ -625,8 +613,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			long nInst=1;
-			return nInst;
+			return 1;
 		}
 		catch (Exception exp)
 		{
@@ -679,8 +666,7 @@ public class ascscoaaddcscoaco : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			IGlobalVariable GV=null;
-			return GV;
+			return null;
 		}
 		catch (Exception exp)
 		{
